@@ -40,7 +40,7 @@ namespace IDEA.Vision.Models
             return new VisionObject(
                 Index,
                 Name,
-                ((ICloneable)ShapeInfo).Clone() as IShapeInfo);
+                ShapeInfo.Clone() as IShapeInfo);
         }
 
         /// <summary>
